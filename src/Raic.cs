@@ -50,7 +50,7 @@ internal class IntList
             // count * 2 overflows once count passes int.MaxValue / 2. An array that large cannot
             // be allocated anyway.
             int[] grown = new int[count * 2];
-            System.Array.Copy(items, 0, grown, 0, count);
+            Array.Copy(items, 0, grown, 0, count);
             items = grown;
         }
         items[count] = value;
@@ -65,7 +65,7 @@ internal class IntList
     public int[] ToArray()
     {
         int[] result = new int[count];
-        System.Array.Copy(items, 0, result, 0, count);
+        Array.Copy(items, 0, result, 0, count);
         return result;
     }
 }
